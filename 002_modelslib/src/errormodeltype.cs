@@ -9,5 +9,8 @@ namespace modelslib
         PELVATRA_FULL = 30,
         PELVATRA_SHORT = 15,
         PELVATRA_LAST = 2,
+        ErrorModel16 = 16,
+        ErrorModel15 = 15,
+        ErrorModel32 = 32,
     }
 }

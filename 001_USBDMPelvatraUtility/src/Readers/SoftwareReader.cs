@@ -85,10 +85,10 @@ namespace USBDM_Pelvatra_Utility.Readers
                 List<Byte> header = software.Data.GetRange(startIndex, 30);
                 // Bytes 01 04 02 become "01.04.02".
                 software.Version = BitConverter.ToString(header.GetRange(3, 3).ToArray()).Replace("-", ".");
-                software.McuType = Enum.IsDefined(typeof(McuType), (int)header[0]) ? (McuType)header[0] : McuType.UnknowMcu;
+                software.McuType = Enum.IsDefined(typeof(McuType), (int)header[0]) ? (McuType)header[0] : McuType.Unknown_Mcu_Type;
                 software.ConfigSize = Sizes.ContainsKey(header[12]) ? Sizes[header[12]] : 8192;
                 int appType = (header[1] << 8) + header[2];
-                software.AppType = Enum.IsDefined(typeof(ApplianceType), appType) ? (ApplianceType)appType : ApplianceType.UnknowAppliance;
+                software.AppType = Enum.IsDefined(typeof(ApplianceType), appType) ? (ApplianceType)appType : ApplianceType.Unknown_Appliance_Type;
                 int configStart = (header[8] << 8) + header[9];
                 options.Configuration.Data = software.Data.GetRange(configStart, software.ConfigSize);
                 int errorStart = Versions[software.Version] == ErrorModelType.ErrorModel16 ? (header[28] << 8) + header[29] : (header[26] << 8) + header[27];
