@@ -1,10 +1,12 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 // The stand-in probe reads its image path from the environment and the options are one object for
 // the whole program, so tests run one at a time.
@@ -79,15 +81,29 @@ namespace USBDMPelvatraUtility.Tests
         }
 
         /// <summary>
-        /// Runs the form's message loop until done holds or the time runs out.
+        /// Runs the message loop until done holds or the time runs out. A message box would block
+        /// the loop, so other open forms are closed and end the wait.
         /// </summary>
-        public static void PumpUntil(Func<bool> done)
+        public static void PumpUntil(Form form, Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(60);
-            while (!done() && DateTime.Now < end)
+            bool blocked = false;
+            using (Timer timer = new Timer() { Interval = 500 })
             {
-                Application.DoEvents();
-                Thread.Sleep(5);
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    {
+                        blocked = true;
+                        other.Close();
+                    }
+                };
+                timer.Start();
+                while (!done() && !blocked && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(5);
+                }
             }
         }
     }

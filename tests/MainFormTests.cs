@@ -37,7 +37,7 @@ namespace USBDMPelvatraUtility.Tests
                 TextBox checksum = Helpers.Field<TextBox>(form, "txtChecksum");
 
                 Helpers.Field<ToolStripMenuItem>(form, "operationsReadMenu").PerformClick();
-                Helpers.PumpUntil(() => checksum.Text != "");
+                Helpers.PumpUntil(form, () => checksum.Text != "");
 
                 Assert.Equal("Ожидание", progress.Text);
                 Assert.Equal("Wm Pelvatra", Helpers.Field<TextBox>(form, "txtAppType").Text);
