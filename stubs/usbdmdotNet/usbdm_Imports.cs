@@ -118,7 +118,7 @@ namespace usbdmdotNet
             {
                 return USBDM_ErrorCode.BDM_RC_DEVICE_NOT_OPEN;
             }
-            if ((ulong)address + count > (ulong)image.Length || count > data.Length)
+            if ((ulong)address + count > (ulong)image.Length)
             {
                 return USBDM_ErrorCode.BDM_RC_ILLEGAL_PARAMS;
             }
