@@ -36,7 +36,11 @@ namespace USBDMPelvatraUtility.Tests
                 Label progress = Helpers.Field<Label>(form, "progressLbl");
                 TextBox checksum = Helpers.Field<TextBox>(form, "txtChecksum");
 
-                Helpers.Field<ToolStripMenuItem>(form, "operationsReadMenu").PerformClick();
+                ToolStripMenuItem readMenu = Helpers.Field<ToolStripMenuItem>(form, "operationsReadMenu");
+
+                readMenu.PerformClick();
+                // No second read can start while this one runs.
+                Assert.False(readMenu.Enabled);
                 Helpers.PumpUntil(form, () => checksum.Text != "");
 
                 Assert.Equal("Ожидание", progress.Text);
@@ -48,6 +52,7 @@ namespace USBDMPelvatraUtility.Tests
                 Assert.Equal("PV-552-0104", Helpers.Field<TextBox>(form, "txtProduct").Text);
                 Assert.Equal("SN0012345", Helpers.Field<TextBox>(form, "txtSerial").Text);
                 Assert.Equal("0x1A2B / 0x3CB0", checksum.Text);
+                Assert.True(readMenu.Enabled);
             }
         }
     }

@@ -49,9 +49,19 @@ namespace USBDMPelvatraUtility.Tests
         [InlineData(0x2001, 8192 + 8192)]
         public void ProtectedWordExtendsConfigurationUpTo0x4000(int word, int length)
         {
-            Parse(Helpers.Image(word0E: word));
+            byte[] image = Helpers.Image(word0E: word);
+            Parse(image);
 
-            Assert.Equal(length, OptionsSinglet.Instance.Configuration.Data.Count);
+            Assert.Equal(image.Skip(Helpers.ConfigAt).Take(length), OptionsSinglet.Instance.Configuration.Data);
+        }
+
+        [Fact]
+        public void VersionByteAtImageEndIsNoHit()
+        {
+            byte[] image = Helpers.Image();
+            image[0xFFFF] = 0x01;
+
+            Assert.Equal("01.04.02", Parse(image).Version);
         }
 
         [Theory]

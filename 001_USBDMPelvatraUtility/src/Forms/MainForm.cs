@@ -79,8 +79,9 @@ namespace USBDM_Pelvatra_Utility.Forms
 
             worker.ProgressChanged += ReadDeviceProgress;
             worker.RunWorkerCompleted += ReadDeviceCompleted;
-            // A new worker is created for every read. Nothing here stops a second read from being
-            // started while one is still running.
+            // A new worker is created for every read. The read menu stays disabled until it
+            // completes, so a second read cannot start while one is still running.
+            operationsReadMenu.Enabled = false;
             worker.RunWorkerAsync();
         }
 
@@ -91,6 +92,8 @@ namespace USBDM_Pelvatra_Utility.Forms
         /// <param name="e">Event parameters</param>
         private void ReadDeviceCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            operationsReadMenu.Enabled = true;
+
             // The checks run in this order because RunWorkerCompletedEventArgs.Result throws when
             // the work was cancelled or failed, so Result is read only after both cases return.
             if (e.Cancelled)

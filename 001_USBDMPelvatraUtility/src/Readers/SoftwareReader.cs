@@ -95,10 +95,11 @@ namespace USBDM_Pelvatra_Utility.Readers
                 options.Error.Data = software.Data.GetRange(errorStart, (int)Versions[software.Version]);
                 options.Error.Type = Versions[software.Version];
                 // The word at config+0x0E counts 16-bit words: 0x0100 means 0x200 bytes past
-                // configStart. Values above 0x4000 bytes fall back to the configuration size.
+                // configStart. Values above 0x4000 bytes fall back to the configuration size. That
+                // many bytes following the configuration block are appended to it.
                 int cfmProtStart = ((software.Data[configStart + 0x0E] << 8) + software.Data[configStart + 0x0F]) * 2 + configStart;
                 if ((cfmProtStart - configStart) > 0x4000) cfmProtStart = configStart + software.ConfigSize;
-                options.Configuration.Data.AddRange(software.Data.GetRange(configStart, cfmProtStart - configStart));
+                options.Configuration.Data.AddRange(software.Data.GetRange(configStart + software.ConfigSize, cfmProtStart - configStart));
             }
             catch
             {
@@ -109,7 +110,8 @@ namespace USBDM_Pelvatra_Utility.Readers
         }
         /// <summary>
         /// Searches for each known version's three bytes. A hit counts only when the word five
-        /// bytes later is a known address. Returns the header start (hit minus 3), otherwise -1.
+        /// bytes later lies in the image and is a known address. Returns the header start (hit
+        /// minus 3), otherwise -1.
         /// </summary>
         private int GetDatablockIndex(List<Byte> software)
         {
@@ -125,7 +127,7 @@ namespace USBDM_Pelvatra_Utility.Readers
                 {
                     index = software.FindIndex(start, b => b == swBytes[0]);
                     start = index + 1;
-                    if (software[index + 1] == swBytes[1] && software[index + 2] == swBytes[2])
+                    if (index != -1 && index + 6 < software.Count && software[index + 1] == swBytes[1] && software[index + 2] == swBytes[2])
                     {
                         int configStart = (software[index + 5] << 8) + software[index + 6];
                         if (Addresses.ContainsKey(configStart))

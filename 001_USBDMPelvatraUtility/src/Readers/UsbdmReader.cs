@@ -100,31 +100,41 @@ namespace USBDM_Pelvatra_Utility.Readers
         }
         /// <summary>
         /// Lists firmware version, description and serial of the first probe, then closes and exits
-        /// the library.
+        /// the library, also when a call fails.
         /// </summary>
         public static String FindUSBDMDevices()
         {
             StringBuilder sb = new StringBuilder();
             CHECK(usbdm_Imports.USBDM_Init());
-            uint numDevices = 0;
-            CHECK(usbdm_Imports.USBDM_FindDevices(ref numDevices));
-            CHECK(usbdm_Imports.USBDM_Open(0));
-            USBDM_bdmInformation_t info = new USBDM_bdmInformation_t();
-            info.size = Marshal.SizeOf(typeof(USBDM_bdmInformation_t));
-            CHECK(usbdm_Imports.USBDM_GetBdmInformation(ref info));
-            Int32 BDMsoftwareVersion = info.BDMsoftwareVersion;
-            // The version is packed one byte per part, so 0x040A03 prints as "4.10.3".
-            sb.AppendLine(String.Format("BDM Firmware version: {0}.{1}.{2}",
-                (BDMsoftwareVersion >> 16) & 0xFF, (BDMsoftwareVersion >> 8) & 0xFF, BDMsoftwareVersion & 0xFF));
-            IntPtr description = IntPtr.Zero;
-            CHECK(usbdm_Imports.USBDM_GetBDMDescription(ref description));
-            sb.AppendLine(Marshal.PtrToStringAuto(description));
-            IntPtr serial = IntPtr.Zero;
-            CHECK(usbdm_Imports.USBDM_GetBDMSerialNumber(ref serial));
-            sb.AppendLine(Marshal.PtrToStringAuto(serial));
-            CHECK(usbdm_Imports.USBDM_Close());
-            CHECK(usbdm_Imports.USBDM_Exit());
-            return sb.ToString();
+            try
+            {
+                uint numDevices = 0;
+                CHECK(usbdm_Imports.USBDM_FindDevices(ref numDevices));
+                CHECK(usbdm_Imports.USBDM_Open(0));
+                USBDM_bdmInformation_t info = new USBDM_bdmInformation_t();
+                info.size = Marshal.SizeOf(typeof(USBDM_bdmInformation_t));
+                CHECK(usbdm_Imports.USBDM_GetBdmInformation(ref info));
+                Int32 BDMsoftwareVersion = info.BDMsoftwareVersion;
+                // The version is packed one byte per part, so 0x040A03 prints as "4.10.3".
+                sb.AppendLine(String.Format("BDM Firmware version: {0}.{1}.{2}",
+                    (BDMsoftwareVersion >> 16) & 0xFF, (BDMsoftwareVersion >> 8) & 0xFF, BDMsoftwareVersion & 0xFF));
+                IntPtr description = IntPtr.Zero;
+                CHECK(usbdm_Imports.USBDM_GetBDMDescription(ref description));
+                sb.AppendLine(Marshal.PtrToStringAuto(description));
+                IntPtr serial = IntPtr.Zero;
+                CHECK(usbdm_Imports.USBDM_GetBDMSerialNumber(ref serial));
+                sb.AppendLine(Marshal.PtrToStringAuto(serial));
+                CHECK(usbdm_Imports.USBDM_Close());
+                CHECK(usbdm_Imports.USBDM_Exit());
+                return sb.ToString();
+            }
+            catch
+            {
+                // A failed call still closes and exits the library, as the read does.
+                usbdm_Imports.USBDM_Close();
+                usbdm_Imports.USBDM_Exit();
+                throw;
+            }
         }
         /// <summary>
         /// Turns any non-OK code into an Exception carrying the library's error text.
