@@ -54,7 +54,7 @@ namespace USBDM_Pelvatra_Utility.Forms
         /// <param name="e">Event parameters</param>
         private void ReadDevice(object sender, EventArgs e)
         {
-            mainTabControl.SelectTab(0);
+            mainTabControl.SelectTab(infoTabPage);
 
             // TargetVdd is taken at the moment the read starts, so a later change in the options
             // applies only to the next read.
@@ -149,7 +149,7 @@ namespace USBDM_Pelvatra_Utility.Forms
                 // Parse software default configuration
                 ParseConfiguration(options.Configuration);
 
-                mainTabControl.SelectTab(0);
+                mainTabControl.SelectTab(infoTabPage);
             }
             catch (SoftwareException ex)
             {
@@ -290,7 +290,7 @@ namespace USBDM_Pelvatra_Utility.Forms
             progressLbl.ForeColor = System.Drawing.Color.Black;
             progressBar.Visible = false;
 
-            mainTabControl.SelectTab(0);
+            mainTabControl.SelectTab(infoTabPage);
         }
 
         /// <summary>
@@ -385,9 +385,8 @@ namespace USBDM_Pelvatra_Utility.Forms
         /// <param name="e">Event parameters</param>
         private void TabControlChanges(object sender, EventArgs e)
         {
-            // Index 2 is databaseTabPage, so the database menu is enabled only while that tab is
-            // active.
-            this.databaseMenu.Enabled = (((TabControl)sender).SelectedIndex == 2);
+            // The database menu is enabled only while the database tab is active.
+            this.databaseMenu.Enabled = (((TabControl)sender).SelectedTab == databaseTabPage);
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -397,8 +396,8 @@ namespace USBDM_Pelvatra_Utility.Forms
 
             this.Text = string.Format("USBDM Pelvatra Utility v{0}.{1} Demo", information.GetName().Version.Major, information.GetName().Version.Minor);
 
-            // The database menu starts disabled because the form opens on tab 0, and
-            // SelectedIndexChanged does not fire for that first tab.
+            // The database menu starts disabled because the form opens on the information tab,
+            // and SelectedIndexChanged does not fire for that first tab.
             this.databaseMenu.Enabled = false;
         }
     }
